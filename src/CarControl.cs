@@ -1,0 +1,4 @@
+public class CarControl
+{
+	public static float steerInputA;
+}

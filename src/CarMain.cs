@@ -1,0 +1,5 @@
+public class CarMain
+{
+	public static int forwardValue;
+	public static int reverseValue;
+}
